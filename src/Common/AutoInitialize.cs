@@ -1,0 +1,8 @@
+namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime.Common
+{
+    internal class AutoInitialize
+    {
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void InitializeWindowsAppSDK() { Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS.AutoInitialize.AccessWindowsAppSDK(); }
+    }
+}

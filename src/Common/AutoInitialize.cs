@@ -2,7 +2,7 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime.Common
 {
     internal class AutoInitialize
     {
-        [System.Runtime.CompilerServices.ModuleInitializer]
+        [global::System.Runtime.CompilerServices.ModuleInitializer]
         internal static void InitializeWindowsAppSDK() { Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS.AutoInitialize.AccessWindowsAppSDK(); }
     }
 }

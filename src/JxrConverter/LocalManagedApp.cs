@@ -17,7 +17,7 @@ namespace JxrConverter
     public class App : Application, Microsoft.UI.Xaml.Markup.IXamlMetadataProvider 
     {
         private readonly bool startHidden;
-        private Window window;
+        private MainWindow window;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2602")]
         private bool _contentLoaded;
@@ -44,9 +44,9 @@ namespace JxrConverter
             {
                 window = new MainWindow(startHidden);
                 window.Activate();
-                if (startHidden && window is MainWindow main)
+                if (startHidden)
                 {
-                    main.StartHiddenInTray();
+                    window.StartHiddenInTray();
                 }
             }
             catch (Exception ex)
